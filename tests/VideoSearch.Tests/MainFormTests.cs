@@ -10,12 +10,9 @@ namespace VideoSearch.Tests
     {
         private static string Click(MainForm form, string input, string inputText, string button, string output)
         {
-            if (input != null)
-            {
-                form.Controls.Find(input, true)[0].Text = inputText;
-            }
+            form.Controls.Find(input, true)[0].Text = inputText;
             ((Button)form.Controls.Find(button, true)[0]).PerformClick();
-            return output == null ? null : form.Controls.Find(output, true)[0].Text;
+            return form.Controls.Find(output, true)[0].Text;
         }
 
         [Fact]
@@ -58,7 +55,7 @@ namespace VideoSearch.Tests
                 using (MainForm form = new MainForm())
                 {
                     form.Show();
-                    Click(form, null, null, "buttonKill", null);
+                    ((Button)form.Controls.Find("buttonKill", true)[0]).PerformClick();
                 }
                 Assert.Equal(killed, browser.WaitForExit(killed ? 5000 : 500));
             }
