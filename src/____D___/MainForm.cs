@@ -22,9 +22,10 @@ namespace 玩转影音D搜索器
         private void buttonPing_Click(object sender, EventArgs e)
         {
             string host = textBoxHost.Text;
-            if (Package.PingIpOrDomainName(host))
+            string time = Package.PingIpOrDomainName(host) ? package.PingCompletedCallBack(host) : null;
+            if (time != null)
             {
-                labelPing.Text = "可达，" + package.PingCompletedCallBack(host) + " ms";
+                labelPing.Text = "可达，" + time + " ms";
             }
             else
             {

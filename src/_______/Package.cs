@@ -27,6 +27,7 @@ namespace 玩转影音搜索器
                 // reachable hosts count as unreachable.
                 string data = "";  byte[] buffer = Encoding.UTF8.GetBytes(data);  int timeout = 120;  Ping pingSender = new Ping();
                 PingReply reply = pingSender.Send(strIpOrDName, timeout, buffer, poptions);
+                pingSender.Dispose();
                 string message = reply.Status.ToString();
                 // Any status other than Success returns false, as does any exception, such as a
                 // host name that cannot be resolved.
@@ -60,6 +61,7 @@ namespace 玩转影音搜索器
             // Unlike PingIpOrDomainName, nothing here catches exceptions, so an unresolvable host
             // throws to the caller.
             PingReply reply2 = pingSender.Send(hostnameOrAddress, timeout, buffer, poptions);
+            pingSender.Dispose();
             if (reply2.Status == IPStatus.Success)
             {
                 // The round-trip time in milliseconds, as text.
@@ -67,7 +69,8 @@ namespace 玩转影音搜索器
             }
             else
             {
-                return reply2.RoundtripTime.ToString();
+                // No reply: null, so that a failure never reads as a 0 ms round trip.
+                return null;
             }
         }
 
@@ -136,7 +139,7 @@ namespace 玩转影音搜索器
             {
                 // Every byte is escaped, ASCII letters included; "A" becomes "%41", and hex
                 // letters are lowercase.
-                strBuilder.Append("%" + Convert.ToString(bytes[i], 16));
+                strBuilder.Append("%" + bytes[i].ToString("x2"));
             }
             return strBuilder.ToString();
         }
@@ -148,7 +151,7 @@ namespace 玩转影音搜索器
             byte[] bytes = Encoding.UTF8.GetBytes(str);
             for (int i = 0; i < bytes.Length; i++)
             {
-                strBuilder.Append("%" + Convert.ToString(bytes[i], 16));
+                strBuilder.Append("%" + bytes[i].ToString("x2"));
             }
             return strBuilder.ToString();
         }
