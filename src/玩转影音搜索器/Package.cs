@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 using System.Net.NetworkInformation;
 using System.IO;
 using System.Diagnostics;
@@ -17,7 +16,6 @@ namespace 玩转影音搜索器
     {
         private IniFile iniConfig;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool PingIpOrDomainName(string strIpOrDName)
         {
             try
@@ -45,7 +43,6 @@ namespace 玩转影音搜索器
         }
 
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public string PingCompletedCallBack(string ip)
         {
             string hostnameOrAddress = ip.ToString().Trim();
@@ -76,7 +73,6 @@ namespace 玩转影音搜索器
 
 
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void SystemKill()
         {
             try
@@ -128,7 +124,6 @@ namespace 玩转影音搜索器
         }
 
   
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static String UrlEncodeDefault(String str)
         {
             StringBuilder strBuilder = new StringBuilder();
@@ -143,7 +138,6 @@ namespace 玩转影音搜索器
             }
             return strBuilder.ToString();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static String UrlEncodeUTF8(String str)
         {
             StringBuilder strBuilder = new StringBuilder();
@@ -156,7 +150,6 @@ namespace 玩转影音搜索器
             return strBuilder.ToString();
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Package()
         {
             // The path is built from the current working directory, not the executable's folder,
