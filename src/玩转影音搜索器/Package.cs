@@ -26,10 +26,9 @@ namespace 玩转影音搜索器
                 string data = "";  byte[] buffer = Encoding.UTF8.GetBytes(data);  int timeout = 120;  Ping pingSender = new Ping();
                 PingReply reply = pingSender.Send(strIpOrDName, timeout, buffer, poptions);
                 pingSender.Dispose();
-                string message = reply.Status.ToString();
                 // Any status other than Success returns false, as does any exception, such as a
                 // host name that cannot be resolved.
-                if (message =="Success")
+                if (reply.Status == IPStatus.Success)
                 {
                     return true;
                 }
@@ -45,7 +44,7 @@ namespace 玩转影音搜索器
 
         public string PingCompletedCallBack(string ip)
         {
-            string hostnameOrAddress = ip.ToString().Trim();
+            string hostnameOrAddress = ip.Trim();
             Ping pingSender = new Ping();
             PingOptions poptions = new PingOptions();
             poptions.DontFragment = true;
