@@ -22,7 +22,7 @@ namespace 玩转影音D搜索器
         private void buttonPing_Click(object sender, EventArgs e)
         {
             string host = textBoxHost.Text;
-            string time = Package.PingIpOrDomainName(host) ? package.PingCompletedCallBack(host) : null;
+            string time = Package.PingIpOrDomainName(host) ? package.PingRoundtripTime(host) : null;
             if (time != null)
             {
                 labelPing.Text = "可达，" + time + " ms";

@@ -42,7 +42,7 @@ namespace 玩转影音搜索器
         }
 
 
-        public string PingCompletedCallBack(string ip)
+        public string PingRoundtripTime(string ip)
         {
             string hostnameOrAddress = ip.Trim();
             Ping pingSender = new Ping();
